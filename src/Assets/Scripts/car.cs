@@ -23,8 +23,7 @@ public class car : MonoBehaviour
         }
         else if (Input.GetMouseButtonUp(0))
         {
-            float x =((Vector2)Input.mousePosition).x-starPos.x ;
-            speed = x / 500;
+            speed = (Input.mousePosition.x - starPos.x) / 500;
             this.GetComponent<AudioSource>().Play();
 
         }
